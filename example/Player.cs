@@ -1,0 +1,15 @@
+// Plays the engine's part: a line of standard input a frame.
+using System;
+using UnityEngine;
+
+var player = new exit_Button();
+player.SendMessage("Start");
+string line;
+while ((line = Console.ReadLine()) != null)
+{
+	var tap = line.Split(' ');
+	Enum.TryParse(line, out Input.key);
+	Input.tap = tap.Length == 2 && float.TryParse(tap[0], out var x) && float.TryParse(tap[1], out var y) ? (x, y) : null;
+	player.SendMessage("Update");
+	player.SendMessage("OnGUI");
+}
