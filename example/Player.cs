@@ -8,7 +8,7 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
 	var tap = line.Split(' ');
-	Enum.TryParse(line, out Input.key);
+	Input.key = Enum.IsDefined(typeof(KeyCode), line) ? Enum.Parse<KeyCode>(line) : 0;
 	Input.tap = tap.Length == 2 && float.TryParse(tap[0], out var x) && float.TryParse(tap[1], out var y) ? (x, y) : null;
 	player.SendMessage("Update");
 	player.SendMessage("OnGUI");
